@@ -2,13 +2,14 @@ using System;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Each test starts as a new launch of the app: the engine is reset and the scripts' static fields
-/// are back at their first values.
+/// Each test starts as a new launch of the app, with the example's build settings: the engine is
+/// reset and the scripts' static fields are back at their first values.
 /// </summary>
 public abstract class GameTest
 {
@@ -25,8 +26,22 @@ public abstract class GameTest
         inkDropLevelSprites.saveLevels = new bool[60];
         FREEZE.one = 1;
         FREEZE.two = 2;
+        Scenes.Register();
     }
 
-    protected static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
+    /// <summary>Loads the scene as the program does, and plays its first frame.</summary>
+    protected static void Load(string scene)
+    {
+        SceneManager.LoadScene(scene);
+        Engine.Frame();
+    }
+
+    protected static GameObject Find(string name) => Engine.Objects.First(o => o.name == name);
+
+    /// <summary>The squid touches the object with that tag, and a frame follows.</summary>
+    protected static void Hit(string tag)
+    {
+        Engine.Collide(Find("squid"), GameObject.FindWithTag(tag));
+        Engine.Frame();
+    }
 }
