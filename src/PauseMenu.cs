@@ -78,14 +78,14 @@ public class PauseMenu : MonoBehaviour
 			StartCoroutine(dealy(0.15f));
 			ifLevelisComplete = true;
 			levelNumberCompleted = SceneManager.GetActiveScene().buildIndex;
-			// Indexed by build index, so saveLevels needs an entry for every level scene.
-			inkDropLevelSprites.saveLevels[levelNumberCompleted] = true;
+			// Entry i means level i + 1, and level 1 is at build index 3.
+			inkDropLevelSprites.saveLevels[levelNumberCompleted - 3] = true;
 			PlayerPrefsX.SetBoolArray("SAVEBOOL", inkDropLevelSprites.saveLevels);
 		}
 
 		else
 		{
-			ifLevelisComplete = true;
+			ifLevelisComplete = false;
 		}
 
 		if (CheckpointDone.gameOver || particleCollision.gameOver)
