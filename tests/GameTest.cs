@@ -38,10 +38,21 @@ public abstract class GameTest
 
     protected static GameObject Find(string name) => Engine.Objects.First(o => o.name == name);
 
+    protected static bool Shown(string name) => Find(name).activeSelf;
+
     /// <summary>The squid touches the object with that tag, and a frame follows.</summary>
     protected static void Hit(string tag)
     {
         Engine.Collide(Find("squid"), GameObject.FindWithTag(tag));
         Engine.Frame();
+    }
+
+    /// <summary>Collects the level's four checkpoints.</summary>
+    protected static void Complete()
+    {
+        foreach (var tag in new[] { "checkpoint", "checkpoint1", "checkpoint2", "checkpoint3" })
+        {
+            Hit(tag);
+        }
     }
 }
