@@ -40,6 +40,19 @@ public abstract class GameTest
 
     protected static bool Shown(string name) => Find(name).activeSelf;
 
+    protected static void AssertVelocity(double x, double y, string name)
+    {
+        var velocity = Find(name).GetComponent<Rigidbody2D>().velocity;
+        Assert.Equal(x, velocity.x, 3);
+        Assert.Equal(y, velocity.y, 3);
+    }
+
+    protected static void Tilt(float x, float y, float z)
+    {
+        Input.acceleration = new Vector3(x, y, z);
+        Engine.Frame();
+    }
+
     /// <summary>The squid touches the object with that tag, and a frame follows.</summary>
     protected static void Hit(string tag)
     {

@@ -1,13 +1,21 @@
+using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
 public class SaveTests : GameTest
 {
     [Fact]
-    public void CompletingLevel1OpensLevel2()
+    public void CompletingLevel1ShowsThePanelStopsTimeAndOpensLevel2()
     {
         Load("Level1");
         Complete();
+        Assert.False(Shown("complete text"));
+        Engine.Run(0.2f);
+        Assert.True(Shown("complete text"));
+        Assert.True(Shown("next button"));
+        Assert.Equal(0f, Time.timeScale);
+
         Load("LevelSelect");
 
         Assert.True(Shown("complete1"));
@@ -39,5 +47,25 @@ public class SaveTests : GameTest
         Assert.False(Shown("complete1"));
         Assert.True(Shown("locked2"));
         Assert.False(Shown("buttonUI2"));
+    }
+
+    [Fact]
+    public void WithNothingStoredLevelSelectStopsAfterLevel1sButton()
+    {
+        var standardError = Console.Error;
+        var log = new StringWriter();
+        Console.SetError(log);
+        try
+        {
+            Load("LevelSelect");
+        }
+        finally
+        {
+            Console.SetError(standardError);
+        }
+
+        Assert.Contains("IndexOutOfRangeException", log.ToString());
+        Assert.True(Shown("buttonUI1"));
+        Assert.Equal(60, PlayerPrefsX.GetBoolArray("SAVEBOOL").Length);
     }
 }
