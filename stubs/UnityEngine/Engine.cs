@@ -75,9 +75,9 @@ namespace UnityEngine
             }
 
             var frameDelta = Time.deltaTime;
-            for (fixedTime += frameDelta; fixedTime >= Step - 1E-06; fixedTime -= Step)
+            for (fixedTime += frameDelta; fixedTime >= Time.fixedDeltaTime - 1E-06; fixedTime -= Time.fixedDeltaTime)
             {
-                Time.deltaTime = Step;
+                Time.deltaTime = Time.fixedDeltaTime;
                 CallAll("FixedUpdate");
             }
             Time.deltaTime = frameDelta;

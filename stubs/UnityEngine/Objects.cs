@@ -31,7 +31,6 @@ namespace UnityEngine
                 copy.Attach(component.Copy());
             }
             copy.transform.position = position;
-            copy.transform.up = source.transform.up;
             return (T)(Object)copy;
         }
     }
