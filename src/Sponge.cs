@@ -18,6 +18,7 @@ public class Sponge : MonoBehaviour
     void Start()
     {
         bubbleshield.SetActive(false);  
+        shield = false;
     }
 
     // Update is called once per frame

@@ -17,6 +17,20 @@ public class SquidTests : GameTest
     }
 
     [Fact]
+    public void TheShieldEndsWithItsLevel()
+    {
+        Load("Level1");
+        Hit("sponge");
+        Complete();
+        Engine.Run(0.2f);
+        Find("pause menu").GetComponent<PauseMenu>().MainMenu("Level2");
+        Engine.Frame();
+        Hit("ink");
+
+        Assert.True(CheckpointDone.gameOver);
+    }
+
+    [Fact]
     public void InkContactSlowsTheSquidForTwoSeconds()
     {
         Load("Level1");
