@@ -87,10 +87,11 @@ public class inkDropLevelSprites : MonoBehaviour {
         // in ascending order and set the same objects the same way, the highest matching block
         // sets the final look.
         buttonUI1.SetActive(true);
-        // Every block below indexes this array directly, up to entry 59, so it is expected to hold
-        // at least 60 entries. A shorter array makes the indexing throw IndexOutOfRangeException,
-        // and Start stops at that point. Entry i means level i + 1 was completed.
+        // Every block below indexes this array directly, up to entry 59. Nothing stored reads as
+        // an empty array, and an array shorter than saveLevels reads as no level completed. Entry
+        // i means level i + 1 was completed.
         bool[] saveBoolLevels = PlayerPrefsX.GetBoolArray("SAVEBOOL");
+        if (saveBoolLevels.Length < saveLevels.Length) saveBoolLevels = new bool[saveLevels.Length];
         // The read on the line above must stay before this call, because this call replaces the
         // stored array with the static one. Every decision below is made from the local copy read
         // first. Stored flags always form a prefix, since each block sets entries 0 to k - 1

@@ -50,7 +50,7 @@ public class SaveTests : GameTest
     }
 
     [Fact]
-    public void WithNothingStoredLevelSelectStopsAfterLevel1sButton()
+    public void WithNothingStoredLevelSelectShowsLevel1OngoingAndTheRestLocked()
     {
         var standardError = Console.Error;
         var log = new StringWriter();
@@ -64,8 +64,10 @@ public class SaveTests : GameTest
             Console.SetError(standardError);
         }
 
-        Assert.Contains("IndexOutOfRangeException", log.ToString());
+        Assert.DoesNotContain("Exception", log.ToString());
+        Assert.True(Shown("ongoing1"));
         Assert.True(Shown("buttonUI1"));
-        Assert.Equal(60, PlayerPrefsX.GetBoolArray("SAVEBOOL").Length);
+        Assert.True(Shown("locked2"));
+        Assert.False(Shown("buttonUI2"));
     }
 }
