@@ -36,13 +36,14 @@ public class InkDrop : MonoBehaviour
 
     void FixedUpdate()
     {
+        float lastTimer = timer;
         timer += Time.deltaTime;
         
         for (int i = 0; i < nbdrop; i++)
         {
-            // Inside FixedUpdate, deltaTime is the fixed step, so spawn times must fall on that
-            // step grid to land within 0.00001.
-            if (timer >= spawnTime[i] - 0.00001 && timer <= spawnTime[i] + 0.00001)
+            // A drop falls in the first step whose timer reaches its spawn time, less 0.00001: the
+            // float sum of fixed steps drifts from the step grid as the level goes on.
+            if (lastTimer < spawnTime[i] - 0.00001 && timer >= spawnTime[i] - 0.00001)
             {
                 Instantiate(drop, spawnLocation[i].position, Quaternion.identity);
                 Instantiate(ink, spawnLocation[i].position, Quaternion.identity);

@@ -158,6 +158,11 @@ public class JobTests : GameTest
         Engine.Run(1f);
         Assert.Equal(2, Engine.Objects.Count(o => o.name == "drop(Clone)"));
         Assert.True(Shown("drop collider 2"));
+
+        // Hundreds of fixed steps in, the timer's float sum has drifted from the step grid.
+        Find("ink drop").GetComponent<InkDrop>().spawnTime[0] = 10f;
+        Engine.Run(8f);
+        Assert.Equal(3, Engine.Objects.Count(o => o.name == "drop(Clone)"));
     }
 
     [Fact]
