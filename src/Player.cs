@@ -114,7 +114,7 @@ public class Player : MonoBehaviour
 			v2.Normalize();
 		}
 
-		if ((Mathf.Abs(vertical)  > 0.005) || (Mathf.Abs(vertical) < 0.005))
+		if ((Mathf.Abs(vertical)  > 0.005) || (Mathf.Abs(horizontal) > 0.005))
 		{
 			myRigidbody.velocity = v2 * movementSpeed;
 			transform.up = myRigidbody.velocity.normalized;
