@@ -335,6 +335,18 @@ public class inkDropLevelSprites : MonoBehaviour {
         }
         if ((PauseMenu.ifLevelisComplete && PauseMenu.levelNumberCompleted == 16) || saveBoolLevels[13])
         {
+            Level1Rules();
+            Level2Rules();
+            Level3Rules();
+            Level4Rules();
+            Level5Rules();
+            Level6Rules();
+            Level7Rules();
+            Level8Rules();
+            Level9Rules();
+            Level10Rules();
+            Level11Rules();
+            Level12Rules();
             Level13Rules();
             Level14Rules();
             for (int i = 0; i < 14; i++)
