@@ -28,6 +28,7 @@ public class ProgressInkDrop : MonoBehaviour
 
         if (pointAccum > pointAccum2)
         {
+            pointAccum = pointAccum / nbcheckpoints;
             content.fillAmount = pointAccum;
         }
         else
