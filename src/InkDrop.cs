@@ -47,12 +47,12 @@ public class InkDrop : MonoBehaviour
             {
                 Instantiate(drop, spawnLocation[i].position, Quaternion.identity);
                 Instantiate(ink, spawnLocation[i].position, Quaternion.identity);
-                StartCoroutine(dealy(0.15f, i));
+                StartCoroutine(delay(0.15f, i));
             }
         }
     }
 
-    public IEnumerator dealy(float seconds, int i)
+    public IEnumerator delay(float seconds, int i)
     {
         yield return new WaitForSeconds(seconds);
         if(i==0)

@@ -44,7 +44,7 @@ public class PauseMenu : MonoBehaviour
 		particleCollision.gameOver = false;
 		infoHowTo.SetActive(true);
 		// Hides the how-to panel after infoTime seconds of game time.
-		StartCoroutine(dealyTwo(infoTime));
+		StartCoroutine(delayTwo(infoTime));
 	}
 
 	// Update is called once per frame
@@ -75,7 +75,7 @@ public class PauseMenu : MonoBehaviour
 		// coroutine and writes the save array each time.
 		if (CheckpointDone.checkPointAccum == nbcheckpoint1)
 		{
-			StartCoroutine(dealy(0.15f));
+			StartCoroutine(delay(0.15f));
 			ifLevelisComplete = true;
 			levelNumberCompleted = SceneManager.GetActiveScene().buildIndex;
 			// Entry i means level i + 1, and level 1 is at build index 3.
@@ -92,7 +92,7 @@ public class PauseMenu : MonoBehaviour
 		{
 
 			// Started again every frame while either game-over flag stays set.
-			StartCoroutine(dealyOver(0.18f));
+			StartCoroutine(delayOver(0.18f));
 		}
 	}
 
@@ -100,7 +100,7 @@ public class PauseMenu : MonoBehaviour
 	{
 		paused = false;
 		infoHowTo.SetActive(true);
-		StartCoroutine(dealyTwo(infoTime));
+		StartCoroutine(delayTwo(infoTime));
 	}
 
 	public void Restart()
@@ -146,7 +146,7 @@ public class PauseMenu : MonoBehaviour
 	/// <summary>
 	/// Sets paused, so the next Update freezes time behind the completion panel.
 	/// </summary>
-	public IEnumerator dealy(float seconds)
+	public IEnumerator delay(float seconds)
 	{
 		yield return new WaitForSeconds(seconds);
 		background.SetActive(true);
@@ -159,7 +159,7 @@ public class PauseMenu : MonoBehaviour
 		paused = true;
 	}
 
-	public IEnumerator dealyTwo(float seconds)
+	public IEnumerator delayTwo(float seconds)
 	{
 		yield return new WaitForSeconds(seconds);
 			infoHowTo.SetActive(false);
@@ -170,7 +170,7 @@ public class PauseMenu : MonoBehaviour
 	/// WaitForSeconds counts scaled time, so this and the other delays do not elapse while
 	/// timeScale is 0.
 	/// </summary>
-	public IEnumerator dealyOver(float seconds)
+	public IEnumerator delayOver(float seconds)
 	{
 		yield return new WaitForSeconds(seconds);
 		gameOverPage.SetActive(true);
