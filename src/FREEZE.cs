@@ -11,14 +11,14 @@ public class FREEZE : MonoBehaviour
     public bool flocon;
     public Animator freezing;
     public static bool freeze;
-    public static int one = 1;
-    public static int two = 2;
+    public static int spongeStart = 1;
+    public static int spongeEnd = 2;
 
     // Start is called before the first frame update
     void Start()
     {
-        one = 1;
-        two = 2;
+        spongeStart = 1;
+        spongeEnd = 2;
     }
 
     // Update is called once per frame
@@ -40,14 +40,14 @@ public class FREEZE : MonoBehaviour
         {
             flocon = false;
 
-            // one lets the sponge freeze start only once. Sponge reads one and two, and PauseMenu
-            // resets them to 1 and 2.
-            if (one == 1)
+            // spongeStart lets the sponge freeze start only once. Sponge reads spongeStart and
+            // spongeEnd, and PauseMenu resets them to 1 and 2.
+            if (spongeStart == 1)
             {
                 freeze = true;
                 CheckpointDone.flocon = false;
                 StartCoroutine(delay1(4f));
-                one = 2;
+                spongeStart = 2;
             }
 
         }
@@ -68,6 +68,6 @@ public class FREEZE : MonoBehaviour
         flocon = false;
         freezing.SetBool("snowflake", false);
         freeze = false;
-        two = 3;
+        spongeEnd = 3;
     }
 }

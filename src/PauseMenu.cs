@@ -111,8 +111,8 @@ public class PauseMenu : MonoBehaviour
 		particleCollision.gameOver = false;
 		CheckpointDone.flocon = false;
 		FREEZE.freeze = false;
-		FREEZE.one = 1;
-		FREEZE.two = 2;
+		FREEZE.spongeStart = 1;
+		FREEZE.spongeEnd = 2;
 		CheckpointDone.sponge = false;
 		CheckpointDone.plusun = false;
 		Player.accelStartY = Input.acceleration.y;
@@ -126,8 +126,8 @@ public class PauseMenu : MonoBehaviour
 		particleCollision.gameOver = false;
 		CheckpointDone.flocon = false;
 		FREEZE.freeze = false;
-		FREEZE.one = 1;
-		FREEZE.two = 2;
+		FREEZE.spongeStart = 1;
+		FREEZE.spongeEnd = 2;
 		CheckpointDone.sponge = false;
 		CheckpointDone.plusun = false;
 		Player.accelStartY = Input.acceleration.y;

@@ -26,9 +26,9 @@ public class Sponge : MonoBehaviour
     {
         if(CheckpointDone.sponge)
         {
-            // FREEZE sets one to 2 on pickup and two to 3 after 4 s, so the shield lasts until
-            // both have changed.
-            if(FREEZE.one == 1 || FREEZE.two == 2)
+            // FREEZE sets spongeStart to 2 on pickup and spongeEnd to 3 after 4 s, so the shield
+            // lasts until both have changed.
+            if(FREEZE.spongeStart == 1 || FREEZE.spongeEnd == 2)
             {
                 bubbleshield.SetActive(true);
                 shield = true;

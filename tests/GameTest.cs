@@ -24,8 +24,8 @@ public abstract class GameTest
             }
         }
         inkDropLevelSprites.saveLevels = new bool[60];
-        FREEZE.one = 1;
-        FREEZE.two = 2;
+        FREEZE.spongeStart = 1;
+        FREEZE.spongeEnd = 2;
         Scenes.Register();
     }
 
