@@ -48,7 +48,6 @@ public class Player : MonoBehaviour
 
 	void FixedUpdate()
 	{
-		vertical1 = 0;
 		horizontal1 = Input.acceleration.x;
 		vertical1 = Input.acceleration.y;
 		z = Input.acceleration.z;
