@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>The rules and branches that the jobs rest on.</summary>
+/// <summary>The rules and branches that the gameplay rests on.</summary>
 public class RuleTests : GameTest
 {
     [Theory]

@@ -4,8 +4,8 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>One test a job, as a player would see it.</summary>
-public class JobTests : GameTest
+/// <summary>One test a feature of the game, as a player would see it.</summary>
+public class GameplayTests : GameTest
 {
     [Fact]
     public void TiltSteersTheSquid()
